@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,14 +8,6 @@ using Microsoft.Win32;
 
 
 
-using WFDomain.RepositorieDomain.ComumDomain;
-using WFDomain.PagesDomain.UserDomain;
-using WFDomain.WebServicesDomain;
-using WFDomain.PagesDomain.OcorrenciaDomain;
-using WFDomain.PagesDomain.ClientesDomain;
-using WFDomain.ConfigurationsDomain.ApplicationConfigurationsDomain;
-using WFDomain.PagesDomain.GerenciamentoBancoDados;
-using WFDomain.PagesDomain.ExtentionDomain;
 using LORLEZA.ControleDeAcesso.Repositorio;
 using LORLEZA.ControleDeAcesso.Utils;
 
@@ -39,7 +31,7 @@ namespace LORLEZA.ControleDeAcesso
 
         public static string CaminhoApp {
             get {
-                return Application.StartupPath + (Application.StartupPath.Substring(Application.StartupPath.Length - 2, 1) != "\\" ? "\\" : "");
+                return Application.StartupPath + (Application.StartupPath.Substring(Application.StartupPath.Length - 1, 1) != Path.DirectorySeparatorChar.ToString() ? Path.DirectorySeparatorChar.ToString() : "");
             }
         }
 

@@ -8,14 +8,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using WFDomain.HerancaWF;
-using WFDomain.CampoDeTexto;
-using LORLEZA.ControleDeAcesso.WF;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.DXErrorProvider;
-using LORLEZA.ControleDeAcesso.Entidades.Excecoes;
 
 namespace LORLEZA.ControleDeAcesso.Forms
 {

@@ -1,5 +1,4 @@
 using LORLEZA.ControleDeAcesso.ServicoRepositorio;
-using DevExpress.XtraReports.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.IO;
 using LORLEZA.ControleDeAcesso.Entidades;
+using LORLEZA.ControleDeAcesso.Utils;
 using SQLite;
 
 namespace LORLEZA.ControleDeAcesso.Repositorio
@@ -42,6 +45,11 @@ namespace LORLEZA.ControleDeAcesso.Repositorio
                 database.DropTable<Dominio>();
                 database.CreateTable<Dominio>();
             }
+
+            // An empty Dominio table gets the settings and lookups shipped in Dominio.xml.
+            if (database.Table<Dominio>().Count() == 0)
+                database.InsertAll(ServicoSerializacao.DeserializaXmlParaObjeto<List<Dominio>>(
+                    ServicoArquivoIO.LerArquivoComTexto(Path.Combine(ServicoIO.RetornaPathDoExecutavel(), "Dominio.xml"))));
 
             try
             {
