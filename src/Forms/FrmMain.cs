@@ -101,7 +101,10 @@ namespace LORLEZA.ControleDeAcesso.Forms
         {
             FrmLogin frm = new FrmLogin(false);
             if (frm.ShowDialog() == DialogResult.OK)
+            {
                 new FrmConfiguracoes().ShowDialog();
+                CarregarConfiguracoes();
+            }
         }
 
         private void tlLogomarca_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)

@@ -1,0 +1,61 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using LORLEZA.ControleDeAcesso.Entidades;
+using LORLEZA.ControleDeAcesso.Forms;
+using LORLEZA.ControleDeAcesso.ServicoRepositorio;
+using Xunit;
+
+namespace ControleDeAcesso.Tests
+{
+    public class InicioTests
+    {
+        [Fact]
+        public void Start_ShowsSplashThenMainWindowWithTheSeededSettings()
+        {
+            Tela.NovoBanco();
+            bool splash = false;
+            Tela.Responde(Tela.Em<FrmSplash>(f => { splash = true; f.Close(); }));
+            var main = new FrmMain();
+            main.Show();
+            Application.DoEvents();
+
+            Assert.True(splash);
+            Assert.Equal("Empresa Exemplo - Controle de Acesso", main.Text);
+            Assert.Equal("http://www.empresa.example", Tela.Campo<ToolStripStatusLabel>(main, "lbLink").Text);
+            Assert.Equal("Teclado desconectado (Off-line)", Tela.Campo<ToolStripStatusLabel>(main, "lbStatus").Text);
+            Assert.False(Tela.Campo<TileItem>(main, "tlConexao").Checked);
+            main.Close();
+        }
+
+        [Fact]
+        public void Splash_ClosesOnTheTimersSecondTick()
+        {
+            Tela.NovoBanco();
+            var splash = new FrmSplash(50);
+            var inicio = System.DateTime.Now;
+            splash.ShowDialog();
+            Assert.True(splash.PrimeiroLoopTerminado);
+            Assert.InRange((System.DateTime.Now - inicio).TotalMilliseconds, 100, 5000);
+        }
+
+        [Fact]
+        public void Seed_FillsAnEmptyDominioTableAndLeavesAFilledOneAlone()
+        {
+            var caminho = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".dat");
+            LORLEZA.ControleDeAcesso.ParametrosGlobais.ContextoSingleton = new LORLEZA.ControleDeAcesso.Repositorio.ContextoSQLite(caminho);
+            var servico = new ServicoDominio();
+            int semente = servico.BuscaTodos().Count;
+            Assert.Equal("admin", servico.BuscaTodosDaCategoriaDescricao("Configuracao", "SenhaAdmin").ValorString);
+            Assert.Equal(9, servico.BuscaTodosDaCategoria("PeriodoSemana").Count);
+            Assert.Equal("Entrada", servico.BuscaTodosDaCategoriaValorInt("Evento", 1).Descricao);
+
+            var nome = servico.BuscaTodosDaCategoriaDescricao("ConfiguracaoMestre", "NomeEmpresa");
+            nome.ValorString = "Outra";
+            servico.Salvar(nome);
+            LORLEZA.ControleDeAcesso.ParametrosGlobais.ContextoSingleton = new LORLEZA.ControleDeAcesso.Repositorio.ContextoSQLite(caminho);
+
+            Assert.Equal(semente, new ServicoDominio().BuscaTodos().Count);
+            Assert.Equal("Outra", new ServicoDominio().BuscaTodosDaCategoriaDescricao("ConfiguracaoMestre", "NomeEmpresa").ValorString);
+        }
+    }
+}
