@@ -36,6 +36,16 @@ namespace LORLEZA.ControleDeAcesso
         }
 
         /// <summary>
+        /// Kept in a method of its own so that a runtime without ClickOnce (Mono has no
+        /// ApplicationDeployment) fails here, inside the callers' try blocks.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Version VersaoClickOnce()
+        {
+            return ApplicationDeployment.CurrentDeployment.CurrentVersion;
+        }
+
+        /// <summary>
         /// CurrentDeployment throws when the app was not installed through ClickOnce, so a local
         /// run reports the assembly's ProductVersion instead.
         /// </summary>
@@ -43,7 +53,7 @@ namespace LORLEZA.ControleDeAcesso
         {
             try
             {
-                return ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
+                return VersaoClickOnce().ToString();
             }
             catch (Exception)
             {
@@ -61,7 +71,7 @@ namespace LORLEZA.ControleDeAcesso
             Version versao = null;
             try
             {
-                versao = new Version(ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString());
+                versao = new Version(VersaoClickOnce().ToString());
             }
             catch (Exception)
             {
@@ -79,7 +89,7 @@ namespace LORLEZA.ControleDeAcesso
             {
                 // Reading CurrentDeployment is what picks the branch, because it throws outside
                 // ClickOnce.
-                var newVer = ApplicationDeployment.CurrentDeployment.CurrentVersion + " RMT";
+                var newVer = VersaoClickOnce() + " RMT";
                 return "RTM";
             }
             catch (Exception)

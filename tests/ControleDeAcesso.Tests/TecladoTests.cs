@@ -54,11 +54,10 @@ namespace ControleDeAcesso.Tests
 
         static FrmMain ConectaMain(string porta)
         {
-            Tela.NovoBanco();
+            var main = Tela.AbreMain();
             var cfg = new ServicoDominio().BuscaTodosDaCategoriaDescricao("Configuracao", "PortaComunicacao");
             cfg.ValorString = porta;
             new ServicoDominio().Salvar(cfg);
-            var main = Tela.AbreMain();
             Tela.Campo<TileItem>(main, "tlConexao").PerformItemClick();
             return main;
         }

@@ -53,18 +53,25 @@ namespace ControleDeAcesso.Tests
         /// Answers the windows that open, in order: each step runs once, on the first visible
         /// window it accepts that no earlier step took.
         /// </summary>
+        static System.Windows.Forms.Timer relogio;
+
         public static void Responde(params (Func<Form, bool> aceita, Action<Form> acao)[] passos)
         {
+            relogio?.Stop();
             var fila = new Queue<(Func<Form, bool> aceita, Action<Form> acao)>(passos);
             var tratadas = new HashSet<Form>();
-            var relogio = new System.Windows.Forms.Timer { Interval = 30 };
+            var vistas = new HashSet<Form>();
+            relogio = new System.Windows.Forms.Timer { Interval = 30 };
             relogio.Tick += (s, e) =>
             {
                 if (fila.Count == 0) { relogio.Stop(); return; }
                 var aberta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !tratadas.Contains(f) && fila.Peek().aceita(f));
-                if (aberta == null) return;
+                // A window is answered on the tick after it shows, once its dialog loop runs.
+                if (aberta == null || vistas.Add(aberta)) return;
                 tratadas.Add(aberta);
-                fila.Dequeue().acao(aberta);
+                var acao = fila.Dequeue().acao;
+                // Posted, so that a dialog the step opens is answered by the next tick.
+                aberta.BeginInvoke(new Action(() => acao(aberta)));
             };
             relogio.Start();
         }
@@ -77,6 +84,7 @@ namespace ControleDeAcesso.Tests
         /// <summary>FrmMain as Program builds it, its splash closed as soon as it shows.</summary>
         public static FrmMain AbreMain()
         {
+            NovoBanco();
             Responde(Em<FrmSplash>(f => f.Close()));
             var main = new FrmMain();
             main.Show();
