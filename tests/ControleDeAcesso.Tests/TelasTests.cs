@@ -221,7 +221,7 @@ namespace ControleDeAcesso.Tests
             Tela.Responde(Tela.Em<FrmAbout>(f => { texto = Tela.Campo<LabelControl>(f, "lbAplicativo").Text; f.Close(); }));
             Clica(main, "tlAbout");
 
-            foreach (var parte in new[] { ParametrosGlobais.AssemblyTitle, "Versão 1.0.0 LCL", ParametrosGlobais.AssemblyCopyright, ParametrosGlobais.AssemblyDescription,
+            foreach (var parte in new[] { ParametrosGlobais.AssemblyTitle, "Versão " + ParametrosGlobais.VersaoAtual_String() + " LCL", ParametrosGlobais.AssemblyCopyright, ParametrosGlobais.AssemblyDescription,
                 "Empresa Exemplo", "http://www.empresa.example", "Equipamentos: Teclado Unilateral, Teclado Bilateral" })
                 Assert.Contains(parte, texto);
             main.Close();
