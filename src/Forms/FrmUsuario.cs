@@ -72,7 +72,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
         private void MostraUsuario(Usuario usuario)
         {
             idAtual = usuario.Id;
-            numMemoria.Value = usuario.Memoria;
+            txtMemoria.Text = usuario.Memoria == 0 ? "" : usuario.Memoria.ToString();
             txtNome.Text = usuario.Nome;
             txtSenha.Text = usuario.Senha;
             cboPeriodoSemana.SelectedValue = usuario.PeriodoSemana;
@@ -96,7 +96,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
             var usuario = new Usuario()
             {
                 Id = idAtual,
-                Memoria = (int)numMemoria.Value,
+                Memoria = int.TryParse(txtMemoria.Text, out int memoria) ? memoria : 0,
                 Nome = txtNome.Text,
                 Senha = txtSenha.Text,
                 PeriodoSemana = (int?)cboPeriodoSemana.SelectedValue ?? 0,
@@ -163,7 +163,8 @@ namespace LORLEZA.ControleDeAcesso.Forms
             // 
             this.panEditores.Dock = DockStyle.Right;
             this.panEditores.Width = 400;
-            this.numMemoria = CriaEditor(new NumericUpDown { Maximum = 999 }, "Memória:", 12, 10, 80);
+            this.txtMemoria = CriaEditor(new TextEdit(), "Memória:", 12, 10, 80);
+            this.txtMemoria.Properties.MaxLength = 3;
             this.txtSenha = CriaEditor(new TextEdit(), "Senha (4 números):", 110, 10, 100);
             this.txtSenha.Properties.MaxLength = 4;
             this.txtNome = CriaEditor(new TextEdit(), "Nome:", 12, 52, 370);
@@ -231,7 +232,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
         private GridControl gcUsuarios;
         private GridView gvwAcesso;
         private PanelControl panEditores;
-        private NumericUpDown numMemoria;
+        private TextEdit txtMemoria;
         private TextEdit txtSenha;
         private TextEdit txtNome;
         private ComboBox cboPeriodoSemana;

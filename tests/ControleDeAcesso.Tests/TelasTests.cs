@@ -54,7 +54,7 @@ namespace ControleDeAcesso.Tests
                 Tela.Em<FrmUsuario>(f =>
                 {
                     grade = Tela.Campo<GridControl>(f, "gcUsuarios");
-                    Tela.Campo<NumericUpDown>(f, "numMemoria").Value = 7;
+                    Digita(f, "txtMemoria", "7");
                     Digita(f, "txtNome", "Ana");
                     Tela.Campo<ComboBox>(f, "cboPeriodoSemana").SelectedIndex = 2;
                     Tela.Campo<ComboBox>(f, "cboPeriodoHorario").SelectedIndex = 4;

@@ -21,7 +21,7 @@ namespace WFDomain.HerancaWF
             imgMenu = new ImageList(componentesBase) { ColorDepth = ColorDepth.Depth32Bit };
             dxvError = new DXValidationProvider(componentesBase);
             dxvRequired = new DXValidationProvider(componentesBase);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
         }
 
         /// <summary>
