@@ -36,25 +36,15 @@ namespace ControleDeAcesso.Tests
             throw new ArgumentException(nome);
         }
 
-        public static void Chama(object objeto, string metodo, params object[] argumentos)
-        {
-            objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, argumentos);
-        }
-
         /// <summary>Clicks a button of a screen as the user does.</summary>
         public static void Clica(object tela, string botao) => Campo<Button>(tela, botao).PerformClick();
 
-        /// <summary>The text of a message box that Mono shows.</summary>
-        public static string TextoDaMensagem(Form caixa) => Campo<string>(caixa, "msgbox_text");
-
-        public static bool EhMensagem(Form f) => f.GetType().Name == "MessageBoxForm";
+        static System.Windows.Forms.Timer relogio;
 
         /// <summary>
         /// Answers the windows that open, in order: each step runs once, on the first visible
         /// window it accepts that no earlier step took.
         /// </summary>
-        static System.Windows.Forms.Timer relogio;
-
         public static void Responde(params (Func<Form, bool> aceita, Action<Form> acao)[] passos)
         {
             relogio?.Stop();
@@ -78,8 +68,9 @@ namespace ControleDeAcesso.Tests
 
         public static (Func<Form, bool>, Action<Form>) Em<T>(Action<T> acao) where T : Form => (f => f is T, f => acao((T)f));
 
+        /// <summary>Answers a message box of Mono's, keeping its text.</summary>
         public static (Func<Form, bool>, Action<Form>) Mensagem(List<string> textos, DialogResult resposta = DialogResult.OK) =>
-            (EhMensagem, f => { textos.Add(TextoDaMensagem(f)); f.DialogResult = resposta; });
+            (f => f.GetType().Name == "MessageBoxForm", f => { textos.Add(Campo<string>(f, "msgbox_text")); f.DialogResult = resposta; });
 
         /// <summary>FrmMain as Program builds it, its splash closed as soon as it shows.</summary>
         public static FrmMain AbreMain()
