@@ -7,14 +7,12 @@ namespace LORLEZA.ControleDeAcesso
 {
     /// <summary>
     /// Reads the keypad's serial port on a thread of its own (Mono never raises DataReceived) and
-    /// raises RecebeuDados once per line ended by "\r", the "\r" kept. The event is posted to the
-    /// SynchronizationContext of the thread that built the reader (the UI thread), when it has one.
+    /// raises RecebeuDados on that thread once per line ended by "\r", the "\r" kept.
     /// </summary>
     public class SerialReader : IDisposable
     {
         private readonly SerialPort porta;
         private readonly Thread leitura;
-        private readonly SynchronizationContext contexto;
         private volatile bool ativo = true;
 
         public event EventHandler<DadosRecebidosArgs> RecebeuDados;
@@ -24,7 +22,6 @@ namespace LORLEZA.ControleDeAcesso
         /// </summary>
         public SerialReader(string porta, int baud)
         {
-            contexto = SynchronizationContext.Current;
             this.porta = new SerialPort(porta, baud) { ReadTimeout = 200 };
             this.porta.Open();
             leitura = new Thread(Ler) { IsBackground = true, Name = "SerialReader " + porta };
@@ -56,19 +53,11 @@ namespace LORLEZA.ControleDeAcesso
                     linha.Append(c);
                     if (c == '\r')
                     {
-                        Avisa(new DadosRecebidosArgs(linha.ToString()));
+                        RecebeuDados?.Invoke(this, new DadosRecebidosArgs(linha.ToString()));
                         linha.Clear();
                     }
                 }
             }
-        }
-
-        private void Avisa(DadosRecebidosArgs args)
-        {
-            if (contexto != null)
-                contexto.Post(_ => RecebeuDados?.Invoke(this, args), null);
-            else
-                RecebeuDados?.Invoke(this, args);
         }
 
         public void Dispose()
