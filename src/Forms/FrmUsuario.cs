@@ -44,8 +44,9 @@ namespace LORLEZA.ControleDeAcesso.Forms
 
         public void BindGrid()
         {
-            var semanas = new ServicoDominio().BuscaTodosDaCategoria("PeriodoSemana");
-            var horarios = new ServicoDominio().BuscaTodosDaCategoria("PeriodoHorario");
+            // The period descriptions come from the lists the choices were loaded with.
+            var semanas = (List<Dominio>)cboPeriodoSemana.DataSource;
+            var horarios = (List<Dominio>)cboPeriodoHorario.DataSource;
             var usuarios = new ServicoUsuario().BuscaTodos().OrderBy(p => p.Memoria).ToList();
             foreach (var usuario in usuarios)
             {
