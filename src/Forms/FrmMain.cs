@@ -113,7 +113,10 @@ namespace LORLEZA.ControleDeAcesso.Forms
 
         private void lbLink_Click(object sender, EventArgs e)
         {
-            Process.Start(lbLink.Text);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", lbLink.Text);
+            else
+                Process.Start(lbLink.Text);
         }
 
         private void btnCopiarLog_Click(object sender, EventArgs e)

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LORLEZA.ControleDeAcesso.Entidades;
@@ -24,6 +26,30 @@ namespace ControleDeAcesso.Tests
             Assert.Equal("http://www.empresa.example", Tela.Campo<ToolStripStatusLabel>(main, "lbLink").Text);
             Assert.Equal("Teclado desconectado (Off-line)", Tela.Campo<ToolStripStatusLabel>(main, "lbStatus").Text);
             Assert.False(Tela.Campo<TileItem>(main, "tlConexao").Checked);
+            main.Close();
+        }
+
+        [Fact]
+        public void SiteLink_HandsTheSeededSiteToXdgOpenAndTheWindowStaysOpen()
+        {
+            var pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(pasta);
+            var registro = Path.Combine(pasta, "args.txt");
+            var abridor = Path.Combine(pasta, "xdg-open");
+            File.WriteAllText(abridor, "#!/bin/sh\necho \"$#:$1\" > " + registro + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + abridor).WaitForExit();
+            var path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", pasta + ":" + path);
+            var main = Tela.AbreMain();
+            try
+            {
+                Tela.Campo<ToolStripStatusLabel>(main, "lbLink").PerformClick();
+                Tela.Espera(() => File.Exists(registro) && File.ReadAllText(registro).EndsWith("\n"));
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+
+            Assert.Equal("1:http://www.empresa.example\n", File.ReadAllText(registro));
+            Assert.True(main.Visible);
             main.Close();
         }
 
