@@ -27,7 +27,7 @@ namespace LORLEZA.ControleDeAcesso.Utils
                 // nomeArquivo are created below.
                 var localDestino = string.Format("{0}{1}", diretorioAplicacao, nomeArquivo);
 
-                string directory = Path.GetDirectoryName(localDestino) + @"\";
+                string directory = Path.GetDirectoryName(localDestino) + Path.DirectorySeparatorChar;
                 if (!Directory.Exists(directory)) // Verifica se o diretório existe
                     Directory.CreateDirectory(directory); // Se não existir, cria um diretório
 
@@ -38,18 +38,16 @@ namespace LORLEZA.ControleDeAcesso.Utils
                         {
                             disparaMensagemAtualizacao("Realizando download de Arquivo" + nomeArquivo);
                             nomeArquivoAtual = nomeArquivo;
-                            webClient.DownloadFileCompleted += DownloadCompleto;
-                            webClient.DownloadProgressChanged += ProgressoDownload;
+                            downloadConcluido = false;
                             webClient.DownloadFileAsync(new Uri(caminhoParaDownload), localDestino);
 
-                            // Blocks the calling thread until the shared client goes idle. A true
-                            // result means the transfer ended; errors and cancellation are not
-                            // inspected.
-                            while (webClient.IsBusy) // Segura Thread até download finalizar
+                            // Blocks the calling thread until the shared client has raised its
+                            // completion; an error or cancellation kept there makes the result false.
+                            while (webClient.IsBusy || !downloadConcluido) // Segura Thread até download finalizar
                             {
                             }
 
-                            return true;
+                            return erro == string.Empty;
                         }
                         else
                         {
@@ -117,6 +115,13 @@ namespace LORLEZA.ControleDeAcesso.Utils
         /// A single instance serves every download, so only one can run at a time.
         /// </summary>
         private static readonly WebClient webClient = new WebClient();
+        private static volatile bool downloadConcluido;
+
+        static ServicoDownload()
+        {
+            webClient.DownloadFileCompleted += DownloadCompleto;
+            webClient.DownloadProgressChanged += ProgressoDownload;
+        }
         /// <summary>
         /// Captures IsBusy once, at type initialization, and does not follow later state.
         /// </summary>
@@ -133,10 +138,12 @@ namespace LORLEZA.ControleDeAcesso.Utils
 
         private static void DownloadCompleto(object sender, AsyncCompletedEventArgs e)
         {
-            // Reports completion even when e.Error or e.Cancelled is set.
+            // Reports completion even when e.Error or e.Cancelled is set, and keeps either in erro.
+            erro = e.Error != null ? e.Error.Message : e.Cancelled ? "Download cancelado" : string.Empty;
             var args = new ServicoMensagensEventArgs();
             args.Mensagem = "Download Concluído";
             onMensagemRecebida(null, args);
+            downloadConcluido = true;
         }
     }
 }

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using LORLEZA.ControleDeAcesso;
 using LORLEZA.ControleDeAcesso.Entidades;
 using LORLEZA.ControleDeAcesso.EntidadesDTO;
@@ -116,18 +120,105 @@ namespace ControleDeAcesso.Tests
         }
 
         [Fact]
-        public void ServicoEmailEServicoDownload_StopBeforeTheNetworkWhenTheyHaveNothingToDo()
+        public void ServicoDownload_SavesIntoANewSubfolderReportsOnceAndFailsForABadAddressOrAMissingFile()
+        {
+            var servidor = new HttpListener();
+            var porta = PortaLivre();
+            servidor.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+            servidor.Start();
+            var conteudo = Encoding.UTF8.GetBytes("conteúdo do arquivo");
+            Task.Run(() =>
+            {
+                while (servidor.IsListening)
+                {
+                    var contexto = servidor.GetContext();
+                    if (contexto.Request.Url.AbsolutePath == "/sub/leia-me.txt")
+                        contexto.Response.OutputStream.Write(conteudo, 0, conteudo.Length);
+                    else
+                        contexto.Response.StatusCode = 404;
+                    contexto.Response.Close();
+                }
+            });
+            var url = "http://127.0.0.1:" + porta + "/";
+            var pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "down") + Path.DirectorySeparatorChar;
+            var mensagens = new List<string>();
+            EventHandler<ServicoDownload.ServicoMensagensEventArgs> ouvinte = (s, e) => { lock (mensagens) mensagens.Add(e.Mensagem); };
+            ServicoDownload.msgDisparadaServicoComunicacaoWeb += ouvinte;
+            try
+            {
+                Assert.True(ServicoDownload.RealizaDownloadDeArquivo(url + "sub/leia-me.txt", pasta, "sub/leia-me.txt"));
+                Assert.Equal(conteudo, File.ReadAllBytes(Path.Combine(pasta, "sub", "leia-me.txt")));
+                lock (mensagens) mensagens.Clear();
+                Assert.True(ServicoDownload.RealizaDownloadDeArquivo(url + "sub/leia-me.txt", pasta, "sub/leia-me.txt"));
+                lock (mensagens) Assert.Single(mensagens, "Download Concluído");
+
+                Assert.False(ServicoDownload.RealizaDownloadDeArquivo(url + "nao.txt", pasta, "nao.txt"));
+                lock (mensagens) mensagens.Clear();
+                Assert.False(ServicoDownload.RealizaDownloadDeArquivo("endereço inválido", pasta, "x.dll"));
+                lock (mensagens) Assert.Equal(new[] { "Falha no Processo de Download do Arquivo " }, mensagens);
+            }
+            finally
+            {
+                ServicoDownload.msgDisparadaServicoComunicacaoWeb -= ouvinte;
+                servidor.Stop();
+            }
+        }
+
+        static int PortaLivre()
+        {
+            var ouvinte = new TcpListener(IPAddress.Loopback, 0);
+            ouvinte.Start();
+            var porta = ((IPEndPoint)ouvinte.LocalEndpoint).Port;
+            ouvinte.Stop();
+            return porta;
+        }
+
+        [Fact]
+        public async Task ServicoEmail_SendsNothingWithoutASenderAndSendsToEveryAddressWithTheAttachment()
         {
             new ServicoEmail(new ConfiguracaoDeEmail()).EnviarEmail("destino@empresa.example", "titulo", "corpo");
 
-            var mensagens = new List<string>();
-            EventHandler<ServicoDownload.ServicoMensagensEventArgs> ouvinte = (s, e) => mensagens.Add(e.Mensagem);
-            ServicoDownload.msgDisparadaServicoComunicacaoWeb += ouvinte;
-            bool baixou = ServicoDownload.RealizaDownloadDeArquivo("endereço inválido", Path.GetTempPath(), "x.dll");
-            ServicoDownload.msgDisparadaServicoComunicacaoWeb -= ouvinte;
+            var servidor = new TcpListener(IPAddress.Loopback, 0);
+            servidor.Start();
+            // A small SMTP server: every command is accepted and the whole conversation kept.
+            var conversa = Task.Run(() =>
+            {
+                var texto = new StringBuilder();
+                using (var cliente = servidor.AcceptTcpClient())
+                {
+                    var leitor = new StreamReader(cliente.GetStream(), Encoding.ASCII);
+                    var escritor = new StreamWriter(cliente.GetStream(), Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                    escritor.WriteLine("220 teste");
+                    bool dados = false;
+                    string linha;
+                    while ((linha = leitor.ReadLine()) != null)
+                    {
+                        texto.AppendLine(linha);
+                        if (dados) { if (linha == ".") { dados = false; escritor.WriteLine("250 ok"); } }
+                        else if (linha.StartsWith("DATA")) { dados = true; escritor.WriteLine("354 envie"); }
+                        else if (linha.StartsWith("QUIT")) { escritor.WriteLine("221 tchau"); break; }
+                        else escritor.WriteLine("250 ok");
+                    }
+                }
+                servidor.Stop();
+                return texto.ToString();
+            });
+            var configuracao = new ConfiguracaoDeEmail
+            {
+                EmailServidorSMTP = "127.0.0.1",
+                EmailPorta = ((IPEndPoint)servidor.LocalEndpoint).Port,
+                EmailEmail = "loja@empresa.example",
+                EmailLogin = "loja",
+                EmailSenha = "segredo"
+            };
+            new ServicoEmail(configuracao).EnviarEmail(new List<string> { "ana@empresa.example", "bruno@empresa.example" },
+                "Eventos do dia", "linha 1\nlinha 2", new byte[] { 1, 2, 3 }, "eventos.pdf");
 
-            Assert.False(baixou);
-            Assert.Equal(new[] { "Falha no Processo de Download do Arquivo " }, mensagens);
+            var recebido = await conversa;
+            Assert.Contains("RCPT TO:<ana@empresa.example>", recebido);
+            Assert.Contains("RCPT TO:<bruno@empresa.example>", recebido);
+            Assert.Contains("Eventos do dia", recebido);
+            Assert.Contains("eventos.pdf", recebido);
         }
     }
 }
