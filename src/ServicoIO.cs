@@ -16,15 +16,15 @@ namespace LORLEZA.ControleDeAcesso
 
 
         /// <summary>
-        /// Decoded with the system ANSI code page. Any failure, such as a missing file or denied
-        /// access, returns an empty list, which looks the same as an empty file.
+        /// Decoded as UTF-8, as GravarArquivoComTexto writes. Any failure, such as a missing file or
+        /// denied access, returns an empty list, which looks the same as an empty file.
         /// </summary>
         internal static List<string> LerArquivoComTextoComLinhasSeparadas(string caminho)
         {
             var lista = new List<string>();
             try
             {
-                using (var arquivo = new StreamReader(caminho, Encoding.Default))
+                using (var arquivo = new StreamReader(caminho, Encoding.UTF8))
                 {
                     while (!arquivo.EndOfStream) lista.Add(arquivo.ReadLine());
                     arquivo.Close();

@@ -17,9 +17,9 @@ namespace LORLEZA.ControleDeAcesso.Forms
 
         public FrmMain()
         {
-            // Serial data arrives off the UI thread and the handler below writes straight to
-            // controls; these two switches turn off the checks that would otherwise throw on those
-            // writes.
+            // Serial data arrives off the UI thread; the handler below hands each line to the UI
+            // thread before it touches a control. These two switches turn off the cross-thread
+            // checks.
             Control.CheckForIllegalCrossThreadCalls = false;
             DevExpress.Data.CurrencyDataController.DisableThreadingProblemsDetection = true;
             InitializeComponent();
@@ -40,7 +40,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                Application.Exit();
+                Environment.Exit(1);
             }
 
             lbStatus.Text = "Teclado desconectado (Off-line)";
@@ -145,7 +145,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
             if (RestartSerial)
             {
                 DesconectarSerial();
-                ConectarSerial();
+                tlConexao_ItemClick(this, null);
             }
 
             lbLink.Text = new ServicoDominio().BuscaTodosDaCategoriaDescricao("ConfiguracaoMestre", "SiteEmpresa").ValorString;
@@ -194,7 +194,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
                 lbStatus.Text = "Teclado conectado ao aplicativo (On-line)";
                 lbStatus.ForeColor = Color.Blue;
             }
-            catch {}         
+            catch { throw; }
         }
 
         private void DesconectarSerial()
@@ -215,6 +215,11 @@ namespace LORLEZA.ControleDeAcesso.Forms
 
         private void RecebeuDados_Receive(object sender, DadosRecebidosArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler<DadosRecebidosArgs>(RecebeuDados_Receive), sender, e);
+                return;
+            }
             try
             {
                 // Device lines start with "$" and the length picks the format: 23 characters is an

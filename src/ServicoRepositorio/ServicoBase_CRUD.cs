@@ -105,6 +105,7 @@ namespace LORLEZA.ControleDeAcesso.ServicoRepositorio
             }
             catch (Exception)
             {
+                contexto.GetDatabase().Rollback();
                 throw;
             }
 
@@ -123,6 +124,7 @@ namespace LORLEZA.ControleDeAcesso.ServicoRepositorio
             }
             catch (Exception)
             {
+                contexto.GetDatabase().Rollback();
                 throw;
             }
 
@@ -172,6 +174,7 @@ namespace LORLEZA.ControleDeAcesso.ServicoRepositorio
             }
             catch (Exception)
             {
+                contexto.GetDatabase().Rollback();
                 throw;
             }
 

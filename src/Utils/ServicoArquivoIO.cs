@@ -44,7 +44,7 @@ namespace LORLEZA.ControleDeAcesso.Utils
             var lista = new StringBuilder();
             try
             {
-                var arquivo = new StreamReader(caminho, Encoding.Default);
+                var arquivo = new StreamReader(caminho, Encoding.UTF8);
                 while (!arquivo.EndOfStream)
                 {
                     lista.AppendLine(arquivo.ReadLine());
@@ -59,14 +59,14 @@ namespace LORLEZA.ControleDeAcesso.Utils
         }
 
         /// <summary>
-        /// Decoded with the system ANSI code page. Any failure returns an empty list.
+        /// Decoded as UTF-8, as GravarArquivoComTexto writes. Any failure returns an empty list.
         /// </summary>
         public static IList<string> LerArquivoComTextoComLinhasSeparadas(string caminho)
         {
             var lista = new List<string>();
             try
             {
-                var arquivo = new StreamReader(caminho, Encoding.Default);
+                var arquivo = new StreamReader(caminho, Encoding.UTF8);
                 while (!arquivo.EndOfStream)
                 {
                     lista.Add(arquivo.ReadLine());

@@ -142,6 +142,7 @@ namespace LORLEZA.ControleDeAcesso.Utils
             erro = e.Error != null ? e.Error.Message : e.Cancelled ? "Download cancelado" : string.Empty;
             var args = new ServicoMensagensEventArgs();
             args.Mensagem = "Download Concluído";
+            args.downloadAssincronoCompleto = e;
             onMensagemRecebida(null, args);
             downloadConcluido = true;
         }

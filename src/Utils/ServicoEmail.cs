@@ -76,12 +76,15 @@ namespace LORLEZA.ControleDeAcesso.Utils
             mMessage.SubjectEncoding = System.Text.Encoding.GetEncoding("ISO-8859-1"); //Charset do Subject
             mMessage.BodyEncoding = System.Text.Encoding.GetEncoding("ISO-8859-1"); //Charset do Body
 
-            var smtpClient = new SmtpClient(_configuracao.EmailServidorSMTP, _configuracao.EmailPorta);
-            smtpClient.EnableSsl = _configuracao.EmailConexaoSegura;
-            smtpClient.Credentials = new NetworkCredential(_configuracao.EmailLogin, _configuracao.EmailSenha);
-            smtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
-            // Sends synchronously and throws SmtpException when delivery fails.
-            smtpClient.Send(mMessage);
+            using (mMessage)
+            using (var smtpClient = new SmtpClient(_configuracao.EmailServidorSMTP, _configuracao.EmailPorta))
+            {
+                smtpClient.EnableSsl = _configuracao.EmailConexaoSegura;
+                smtpClient.Credentials = new NetworkCredential(_configuracao.EmailLogin, _configuracao.EmailSenha);
+                smtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
+                // Sends synchronously and throws SmtpException when delivery fails.
+                smtpClient.Send(mMessage);
+            }
         }
     }
 }

@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using LORLEZA.ControleDeAcesso;
 using LORLEZA.ControleDeAcesso.Entidades;
 using LORLEZA.ControleDeAcesso.Exceptions;
+using LORLEZA.ControleDeAcesso.Repositorio;
 using LORLEZA.ControleDeAcesso.ServicoRepositorio;
 using LORLEZA.ControleDeAcesso.Utils;
+using SQLite;
 using Xunit;
 
 namespace ControleDeAcesso.Tests
@@ -76,6 +80,29 @@ namespace ControleDeAcesso.Tests
 
             Assert.Equal(new Size(230, 300), servico.BuscaUsuarioDaMemoria(1).Foto.ToImage().Size);
             Assert.Equal(new[] { "", "Compras", "RH" }, servico.RetornaItensComboSetor());
+        }
+
+        [Fact]
+        public void ServicoBase_ABatchThatFailsIsRolledBackSoTheNextBatchRuns()
+        {
+            var caminho = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat");
+            ParametrosGlobais.ContextoSingleton = new ContextoSQLite(caminho);
+            var servico = new ServicoEventoLog();
+            servico.Salvar(new EventoLog { Memoria = 1, Evento = 1 });
+            var eventos = servico.BuscaTodos();
+            // Another program holds the database's write lock, so each batch fails.
+            using (var outroPrograma = new SQLiteConnection(caminho))
+            {
+                outroPrograma.BeginTransaction();
+                outroPrograma.Execute("UPDATE EventoLog SET Evento = 2");
+                Assert.Throws<SQLiteException>(() => servico.ExcluirEmLote(eventos));
+                Assert.Throws<SQLiteException>(() => servico.ExcluirEmLote(new List<long> { eventos[0].Id }));
+                Assert.Throws<SQLiteException>(() => servico.SalvarEmLote(new List<EventoLog> { new EventoLog { Memoria = 2 } }));
+                outroPrograma.Rollback();
+            }
+
+            servico.ExcluirEmLote(eventos);
+            Assert.Empty(servico.BuscaTodos());
         }
 
         [Fact]

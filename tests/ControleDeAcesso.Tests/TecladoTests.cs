@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -52,12 +53,13 @@ namespace ControleDeAcesso.Tests
             Assert.ThrowsAny<Exception>(() => new SerialReader("/tmp/porta-inexistente", 9600));
         }
 
-        static FrmMain ConectaMain(string porta)
+        static FrmMain ConectaMain(string porta, params (Func<Form, bool>, Action<Form>)[] respostas)
         {
             var main = Tela.AbreMain();
             var cfg = new ServicoDominio().BuscaTodosDaCategoriaDescricao("Configuracao", "PortaComunicacao");
             cfg.ValorString = porta;
             new ServicoDominio().Salvar(cfg);
+            Tela.Responde(respostas);
             Tela.Campo<TileItem>(main, "tlConexao").PerformItemClick();
             return main;
         }
@@ -69,6 +71,8 @@ namespace ControleDeAcesso.Tests
             Assert.True(Tela.Campo<TileItem>(main, "tlConexao").Checked);
             Assert.Equal("Teclado conectado ao aplicativo (On-line)", Tela.Campo<ToolStripStatusLabel>(main, "lbStatus").Text);
             new ServicoUsuario().Salvar(new Usuario { Memoria = 1, Nome = "Ana", Senha = "1111", PeriodoSemana = 1, PeriodoHorario = 1 });
+            var threadsDaGrade = new List<int>();
+            Tela.Campo<BindingSource>(main, "eventoLogBindingSource").ListChanged += (s, a) => threadsDaGrade.Add(Thread.CurrentThread.ManagedThreadId);
 
             Envia("$001-01-13/05/24-09:30\r", "$002-4321-3-5\r", "$001-01-32/13/24-09:30\r", "OK\r");
             var log = Tela.Campo<MemoEdit>(main, "mmeDados");
@@ -79,6 +83,7 @@ namespace ControleDeAcesso.Tests
             Assert.Equal("Ana", evento.NomeUsuario);
             var grade = Tela.Campo<GridControl>(main, "gcEventos");
             Assert.Equal(1, grade.Rows.Count);
+            Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, threadsDaGrade.Distinct());
             Assert.Equal(new[] { evento.DataHora.Value.ToString("g"), "Entrada", "001", "Ana" },
                 Enumerable.Range(0, 4).Select(c => grade.TextoDaCelula(0, c)));
             Assert.Equal(string.Format("Ana\n\nEntrou em {0:d} às 09:30", evento.DataHora), Tela.Campo<LabelControl>(main, "lbUltimoAcesso").Text);
@@ -94,9 +99,11 @@ namespace ControleDeAcesso.Tests
         }
 
         [Fact]
-        public void Keypad_APortThatCannotOpenStaysOffline()
+        public void Keypad_APortThatCannotOpenStaysOfflineAndSaysWhy()
         {
-            var main = ConectaMain("/tmp/porta-inexistente");
+            var titulos = new List<string>();
+            var main = ConectaMain("/tmp/porta-inexistente", (f => f.GetType().Name == "MessageBoxForm", f => { titulos.Add(f.Text); f.DialogResult = DialogResult.OK; }));
+            Assert.Equal(new[] { "ERRO NA CONEXÃO COM O EQUIPAMENTO" }, titulos);
             Assert.False(Tela.Campo<TileItem>(main, "tlConexao").Checked);
             Assert.Equal("Teclado desconectado (Off-line)", Tela.Campo<ToolStripStatusLabel>(main, "lbStatus").Text);
             main.Close();
