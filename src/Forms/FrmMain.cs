@@ -209,7 +209,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
                 // Cleared so that CarregarConfiguracoes sees no open port and does not reopen it.
                 PortaSerial = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {}
         }
 
@@ -302,7 +302,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 
@@ -323,7 +323,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
 
                 eventoLogBindingSource.Add(acesso);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
