@@ -71,11 +71,11 @@ namespace LORLEZA.ControleDeAcesso
             Version versao = null;
             try
             {
-                versao = new Version(VersaoClickOnce().ToString());
+                versao = VersaoClickOnce();
             }
             catch (Exception)
             {
-                versao = new Version(Application.ProductVersion); ;
+                versao = new Version(Application.ProductVersion);
             }
             return versao;
         }
@@ -89,7 +89,7 @@ namespace LORLEZA.ControleDeAcesso
             {
                 // Reading CurrentDeployment is what picks the branch, because it throws outside
                 // ClickOnce.
-                var newVer = VersaoClickOnce() + " RMT";
+                VersaoClickOnce();
                 return "RTM";
             }
             catch (Exception)
@@ -110,8 +110,7 @@ namespace LORLEZA.ControleDeAcesso
             {
                 if (pasta != null)
                 {
-                    var value = pasta.GetValue(chave, null);
-                    return value;
+                    return pasta.GetValue(chave, null);
                 }
                 return null;
             }
@@ -139,7 +138,7 @@ namespace LORLEZA.ControleDeAcesso
         internal static object RetornaValorAppConfig(string chave)
         {
             chave = chave.Trim();
-            return string.IsNullOrWhiteSpace(chave) ? null : LORLEZA.ControleDeAcesso.Properties.Settings.Default[chave];
+            return string.IsNullOrWhiteSpace(chave) ? null : Properties.Settings.Default[chave];
         }
 
         /// <summary>
@@ -150,8 +149,8 @@ namespace LORLEZA.ControleDeAcesso
         {
             chave = chave.Trim();
             if (string.IsNullOrWhiteSpace(chave)) return;
-            LORLEZA.ControleDeAcesso.Properties.Settings.Default[chave] = valor;
-            LORLEZA.ControleDeAcesso.Properties.Settings.Default.Save();
+            Properties.Settings.Default[chave] = valor;
+            Properties.Settings.Default.Save();
         }
 
         /// <summary>
@@ -167,7 +166,7 @@ namespace LORLEZA.ControleDeAcesso
                         return titleAttribute.Title;
                     }
                 }
-                return System.IO.Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().CodeBase);
+                return Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().CodeBase);
             }
         }
 
