@@ -59,14 +59,12 @@ namespace LORLEZA.ControleDeAcesso.ServicoRepositorio
         /// </summary>
         public virtual TableQuery<T> BuscarPorExpressao(Expression<Func<T, bool>> predicate)
         {
-            var result = contexto.GetDatabase().Table<T>().Where(predicate);
-            return result;
+            return contexto.GetDatabase().Table<T>().Where(predicate);
         }
 
         public int GetTotal(Expression<Func<T, bool>> predicate)
         {
-            var count = contexto.GetDatabase().Table<T>().Count(predicate);
-            return count;
+            return contexto.GetDatabase().Table<T>().Count(predicate);
         }
         #endregion
 
@@ -85,8 +83,7 @@ namespace LORLEZA.ControleDeAcesso.ServicoRepositorio
 
         public virtual void Excluir(long IDRegistro)
         {
-            contexto.GetDatabase().Delete<T>
-                (IDRegistro);
+            contexto.GetDatabase().Delete<T>(IDRegistro);
         }
 
         /// <summary>
