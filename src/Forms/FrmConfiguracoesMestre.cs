@@ -163,7 +163,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
             {
                 // Every event is loaded and then passed to a single batch delete. With no events
                 // the list is empty, and the success message is still shown.
-                List<LORLEZA.ControleDeAcesso.Entidades.EventoLog> Eventos = new ServicoEventoLog().BuscaTodos();
+                List<EventoLog> Eventos = new ServicoEventoLog().BuscaTodos();
                 new ServicoEventoLog().ExcluirEmLote(Eventos);
                 MessageBox.Show("Todos os Eventos foram apagados com sucesso!");
             }
@@ -177,7 +177,7 @@ namespace LORLEZA.ControleDeAcesso.Forms
             {
                 // Every user is loaded and then passed to a single batch delete. With no users the
                 // success message is still shown.
-                List<LORLEZA.ControleDeAcesso.Entidades.Usuario> Usuarios = new ServicoUsuario().BuscaTodos();
+                List<Usuario> Usuarios = new ServicoUsuario().BuscaTodos();
                 new ServicoUsuario().ExcluirEmLote(Usuarios);
                 MessageBox.Show("Todos os Usuários foram apagados com sucesso!");
             }
