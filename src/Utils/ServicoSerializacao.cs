@@ -23,8 +23,8 @@ namespace LORLEZA.ControleDeAcesso.Utils
 
         internal static T DeserializaXmlParaObjeto<T>(string xml)
         {
-            dynamic myobj = null ;
-                     
+            T objeto = default(T);
+
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
@@ -32,16 +32,16 @@ namespace LORLEZA.ControleDeAcesso.Utils
                 // No resolver, so external entities and DTDs referenced by the input are not
                 // fetched.
                 xmlTextReader.XmlResolver = null;
-                myobj = (T)xmlSerializer.Deserialize(xmlTextReader);
+                objeto = (T)xmlSerializer.Deserialize(xmlTextReader);
                 xmlTextReader.Close();
             }            
             catch
             {
                 // Any parse or type failure returns the default of T instead of throwing.
-                return myobj;
+                return objeto;
             }
 
-            return myobj;
+            return objeto;
         }
 
     }
