@@ -41,13 +41,13 @@ namespace LORLEZA.ControleDeAcesso.Utils
         /// </summary>
         public static string LerArquivoComTexto(string caminho)
         {
-            var lista = new StringBuilder();
+            var texto = new StringBuilder();
             try
             {
                 var arquivo = new StreamReader(caminho, Encoding.UTF8);
                 while (!arquivo.EndOfStream)
                 {
-                    lista.AppendLine(arquivo.ReadLine());
+                    texto.AppendLine(arquivo.ReadLine());
                 }
                 arquivo.Close();
             }
@@ -55,7 +55,7 @@ namespace LORLEZA.ControleDeAcesso.Utils
             {
                 return string.Empty;
             }
-            return lista.ToString();
+            return texto.ToString();
         }
 
         /// <summary>
