@@ -180,21 +180,17 @@ namespace LORLEZA.ControleDeAcesso.Forms
 
         private void ConectarSerial()
         {
-            try
-            {
-                var cfgPorta = new ServicoDominio().BuscaTodosDaCategoriaDescricao("Configuracao", "PortaComunicacao");
-                var cfgBaud = new ServicoDominio().BuscaTodosDaCategoriaDescricao("Configuracao", "VelocidadeComunicacao");
-                // A missing speed setting falls back to 9600 baud.
-                PortaSerial = new SerialReader(cfgPorta.ValorString, cfgBaud.ValorInt ?? 9600);
-                // The handler is attached only after the port object is built; the tile and status
-                // show online only if nothing before them threw.
-                PortaSerial.RecebeuDados += RecebeuDados_Receive;
-                tlConexao.Checked = true;
+            var cfgPorta = new ServicoDominio().BuscaTodosDaCategoriaDescricao("Configuracao", "PortaComunicacao");
+            var cfgBaud = new ServicoDominio().BuscaTodosDaCategoriaDescricao("Configuracao", "VelocidadeComunicacao");
+            // A missing speed setting falls back to 9600 baud.
+            PortaSerial = new SerialReader(cfgPorta.ValorString, cfgBaud.ValorInt ?? 9600);
+            // The handler is attached only after the port object is built; the tile and status
+            // show online only if nothing before them threw.
+            PortaSerial.RecebeuDados += RecebeuDados_Receive;
+            tlConexao.Checked = true;
 
-                lbStatus.Text = "Teclado conectado ao aplicativo (On-line)";
-                lbStatus.ForeColor = Color.Blue;
-            }
-            catch { throw; }
+            lbStatus.Text = "Teclado conectado ao aplicativo (On-line)";
+            lbStatus.ForeColor = Color.Blue;
         }
 
         private void DesconectarSerial()
